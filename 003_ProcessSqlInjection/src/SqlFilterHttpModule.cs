@@ -1,0 +1,58 @@
+namespace ProcessSqlInjection
+{
+  public class SqlFilterHttpModule
+  {
+    /// <summary>
+    /// 验证字符串
+    /// </summary>
+    public bool Safe(string str)
+    {
+      // Empty text matches nothing and returns true; a null argument throws at the first length
+      // check.
+      bool s = true;
+      string[] fobiddenStr = new string[]{
+        "and",
+        "exec",
+        "insert",
+        "'s",
+        "select",
+        "delete",
+        "update",
+        "chr",
+        "mid",
+        "master",
+        "or",
+        "truncate",
+        "char",
+        "declare",
+        "join",
+        "cmd",
+        "script",
+        "<>"
+      };
+
+      for (int i = 0; i < fobiddenStr.Length; i++)
+      {
+        if (str.Length >= fobiddenStr.Length)
+        {
+          // The match is a case-sensitive substring search, so "word" fails because it contains
+          // "or", while "Order" passes.
+          if (str.IndexOf(fobiddenStr[i].ToString(), 0) != -1)
+          {
+            // The loop keeps scanning after a match, but the result stays false.
+            s = false;
+          }
+        }
+        else
+        {
+          if (str.IndexOf(fobiddenStr[i].ToString(), 0, str.Length) != -1)
+          {
+            s = false;
+          }
+        }
+      }
+
+      return s;
+    }
+    }
+}
