@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Linq;
 using Xunit;
 using static tests.ShopDatabase;
 
@@ -154,13 +155,17 @@ namespace tests
             orders.addOrder(new Model.tab_orders { CustomerID = 3, Typepost = post });
             int order = (int)Find(orders.getAllOrder("select * from tab_orders"), "typepost", post)["orderID"];
             BLL.tab_orderDets details = new BLL.tab_orderDets();
-            Func<DataRow> row = () => Find(details.getAllOrderDets("select * from tab_orderDets"), "orderID", order);
+            Func<DataRow[]> rows = () => details.getAllOrderDets("select * from tab_orderDets").Tables[0].Rows.Cast<DataRow>()
+                .Where(row => order.Equals(row["orderID"])).OrderBy(row => (int)row["orderDetID"]).ToArray();
             Assert.Equal(1, details.addOrderDets(new Model.tab_orderDets { OrderID = order, ProductID = 5, ProCount = 2, ProductUnitPrice = 9.9m }));
-            Assert.Equal(new object[] { order, 5, 2, 9.9m }, Values(row()));
-            Assert.Equal(1, details.updeatOrderDets(new Model.tab_orderDets { OrderID = order, ProductID = 6, ProCount = 3, ProductUnitPrice = 1.5m }));
-            Assert.Equal(new object[] { order, 6, 3, 1.5m }, Values(row()));
-            Assert.Equal(1, details.deleteOrderDets(order));
-            Assert.Null(row());
+            Assert.Equal(1, details.addOrderDets(new Model.tab_orderDets { OrderID = order, ProductID = 7, ProCount = 1, ProductUnitPrice = 4m }));
+            Assert.Equal(new object[] { order, 5, 2, 9.9m }, Values(rows()[0]));
+            int line = (int)rows()[0]["orderDetID"];
+            Assert.Equal(1, details.updeatOrderDets(new Model.tab_orderDets { OrderDetID = line, OrderID = order, ProductID = 6, ProCount = 3, ProductUnitPrice = 1.5m }));
+            Assert.Equal(new[] { new object[] { order, 6, 3, 1.5m }, new object[] { order, 7, 1, 4m } }, rows().Select(Values));
+            Assert.Equal(1, details.deleteOrderDets(line));
+            Assert.Equal(new[] { new object[] { order, 7, 1, 4m } }, rows().Select(Values));
+            details.deleteOrderDets((int)rows()[0]["orderDetID"]);
             orders.deleteOrder(order);
         }
 

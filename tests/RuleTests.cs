@@ -36,12 +36,13 @@ namespace tests
         }
 
         [Fact]
-        public void Screen_matches_inside_words_case_sensitively_and_passes_empty_text()
+        public void Screen_matches_inside_words_in_any_case_and_passes_empty_text()
         {
             ProcessSqlInjection.SqlFilterHttpModule filter = new ProcessSqlInjection.SqlFilterHttpModule();
             Assert.False(filter.Safe("word"));
             Assert.False(filter.Safe("Li's"));
-            Assert.True(filter.Safe("SELECT Order"));
+            Assert.False(filter.Safe("SELECT it"));
+            Assert.False(filter.Safe("Order"));
             Assert.True(filter.Safe(""));
         }
 

@@ -1,3 +1,5 @@
+using System;
+
 namespace ProcessSqlInjection
 {
   public class SqlFilterHttpModule
@@ -35,9 +37,9 @@ namespace ProcessSqlInjection
       {
         if (str.Length >= fobiddenStr.Length)
         {
-          // The match is a case-sensitive substring search, so "word" fails because it contains
-          // "or", while "Order" passes.
-          if (str.IndexOf(fobiddenStr[i].ToString(), 0) != -1)
+          // The match is a substring search in any case, so "word" and "Order" fail because they
+          // contain "or".
+          if (str.IndexOf(fobiddenStr[i].ToString(), 0, StringComparison.CurrentCultureIgnoreCase) != -1)
           {
             // The loop keeps scanning after a match, but the result stays false.
             s = false;
@@ -45,7 +47,7 @@ namespace ProcessSqlInjection
         }
         else
         {
-          if (str.IndexOf(fobiddenStr[i].ToString(), 0, str.Length) != -1)
+          if (str.IndexOf(fobiddenStr[i].ToString(), 0, str.Length, StringComparison.CurrentCultureIgnoreCase) != -1)
           {
             s = false;
           }

@@ -46,7 +46,7 @@ namespace SQLServerDAL
             strSql.Append("productUnitPrice='" + SqlText.Quote(orderDets.ProductUnitPrice) + "'");
      
             
-            strSql.Append(" where orderID='" + SqlText.Quote(orderDets.OrderID) + "'");
+            strSql.Append(" where orderDetID='" + SqlText.Quote(orderDets.OrderDetID) + "'");
             int rows=DBunit.SQLAccess.ExecuteNonQuery(strSql.ToString());
             return rows;
         }
@@ -56,7 +56,7 @@ namespace SQLServerDAL
         public int deleteOrderDets(int ID)
         {
             
-            string strSql=@"delete from tab_orderDets where orderID="+ID;
+            string strSql=@"delete from tab_orderDets where orderDetID="+ID;
             int rows=DBunit.SQLAccess.ExecuteNonQuery(strSql);
             return rows;
         }

@@ -5,6 +5,7 @@ namespace Model
     /// </summary>
     public class tab_orderDets
     {
+        public int OrderDetID { get; set; }
         public int OrderID { get; set; }
         public int ProductID { get; set; }
         public int ProCount { get; set; }
