@@ -1,5 +1,5 @@
-using DataSet = System.Data.DataSet;
-using FactoryDe = DALFactory.FactoryDe;
+using System.Data;
+using DALFactory;
 using IDAL;
 using Model;
 namespace BLL

@@ -1,7 +1,7 @@
 using DALFactory;
 using IDAL;
 using Model;
-using DataSet = System.Data.DataSet;
+using System.Data;
 
 namespace BLL
 {

@@ -39,7 +39,7 @@ namespace ProcessSqlInjection
         {
           // The match is a substring search in any case, so "word" and "Order" fail because they
           // contain "or".
-          if (str.IndexOf(fobiddenStr[i].ToString(), 0, StringComparison.CurrentCultureIgnoreCase) != -1)
+          if (str.IndexOf(fobiddenStr[i], 0, StringComparison.CurrentCultureIgnoreCase) != -1)
           {
             // The loop keeps scanning after a match, but the result stays false.
             s = false;
@@ -47,7 +47,7 @@ namespace ProcessSqlInjection
         }
         else
         {
-          if (str.IndexOf(fobiddenStr[i].ToString(), 0, str.Length, StringComparison.CurrentCultureIgnoreCase) != -1)
+          if (str.IndexOf(fobiddenStr[i], 0, str.Length, StringComparison.CurrentCultureIgnoreCase) != -1)
           {
             s = false;
           }
